@@ -39,6 +39,7 @@ namespace FileNameChanger
         private void frm_Main_Load(object sender, EventArgs e)
         {
             pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
+            pictureBox1.WaitOnLoad = true;
         }
 
         private async void frm_Main_Shown(object sender, EventArgs e)
@@ -804,8 +805,7 @@ namespace FileNameChanger
             FileInfo fileInfo = new(filepath);
             string decodefilepath = fileInfo.FullName;
 
-            Type shellAppType = Type.GetTypeFromProgID("Shell.Application");
-            dynamic shell = Activator.CreateInstance(shellAppType);
+            dynamic shell = new Shell();
 
             Folder folder = shell.NameSpace(System.IO.Path.GetDirectoryName(decodefilepath));
             FolderItem folderItem = folder.ParseName(System.IO.Path.GetFileName(decodefilepath));
