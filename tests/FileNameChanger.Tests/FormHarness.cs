@@ -25,13 +25,21 @@ namespace FileNameChanger.Tests
         public FormHarness()
         {
             Directory.CreateDirectory(Folder);
+            System.IO.File.Delete(Path.Combine(BaseDirectory, "Setup.txt")); // each test starts from the default settings
             timer.Tick += (sender, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
                 {
-                    Messages.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
-                    Button[] buttons = (Button[])box.GetType().GetField("buttons", Private).GetValue(box);
-                    buttons.First(b => b != null && (b.DialogResult == Answer || b.DialogResult == DialogResult.OK)).PerformClick();
+                    if (box.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
+                        Button[] buttons = (Button[])box.GetType().GetField("buttons", Private).GetValue(box);
+                        buttons.FirstOrDefault(b => b != null && (b.Text == Answer.ToString() || b.Text == "OK"))?.PerformClick();
+                    }
+                    else if (box.GetType().Name == "DialogForm") // the folder dialog
+                    {
+                        box.Controls.OfType<Button>().FirstOrDefault(b => b.Text == (Answer == DialogResult.Yes ? "OK" : "Cancel"))?.PerformClick();
+                    }
                 }
             };
             timer.Start();
@@ -47,6 +55,19 @@ namespace FileNameChanger.Tests
         {
             string path = Path.Combine(Folder, name);
             System.IO.File.WriteAllText(path, name);
+            System.IO.File.SetLastWriteTime(path, lastWrite);
+            return path;
+        }
+
+        // A tiny MP4 that holds only an ftyp box and a moov box with its mvhd (timescale 1000).
+        public string Video(string name, int seconds, DateTime lastWrite)
+        {
+            byte[] Int(int value) => Enumerable.Reverse(BitConverter.GetBytes(value)).ToArray();
+            byte[] Box(string type, params byte[][] body) => Int(8 + body.Sum(b => b.Length)).Concat(System.Text.Encoding.ASCII.GetBytes(type)).Concat(body.SelectMany(b => b)).ToArray();
+            byte[] mvhd = Box("mvhd", new byte[12], Int(1000), Int(seconds * 1000), Int(0x10000), new byte[] { 1, 0 }, new byte[10],
+                Int(0x10000), new byte[12], Int(0x10000), new byte[12], Int(0x40000000), new byte[24], Int(2));
+            string path = Path.Combine(Folder, name);
+            System.IO.File.WriteAllBytes(path, Box("ftyp", System.Text.Encoding.ASCII.GetBytes("isom"), Int(0x200), System.Text.Encoding.ASCII.GetBytes("isom")).Concat(Box("moov", mvhd)).ToArray());
             System.IO.File.SetLastWriteTime(path, lastWrite);
             return path;
         }
