@@ -23,10 +23,10 @@ namespace Shell32
             if (column != 27) { return string.Empty; }
             try
             {
-                string path = ((FolderItem)item).Path;
+                string itemPath = ((FolderItem)item).Path;
                 // A QuickTime .mov is read the way TagLib reads MP4, which has the same box layout.
-                string mimeType = System.IO.Path.GetExtension(path).ToLowerInvariant() == ".mov" ? "taglib/mp4" : null;
-                using (TagLib.File file = TagLib.File.Create(path, mimeType, TagLib.ReadStyle.Average))
+                string mimeType = System.IO.Path.GetExtension(itemPath).ToLowerInvariant() == ".mov" ? "taglib/mp4" : null;
+                using (TagLib.File file = TagLib.File.Create(itemPath, mimeType, TagLib.ReadStyle.Average))
                 {
                     TimeSpan duration = file.Properties?.Duration ?? TimeSpan.Zero;
                     return duration > TimeSpan.Zero ? duration.ToString(@"hh\:mm\:ss") : string.Empty;
