@@ -15,7 +15,8 @@ namespace FileNameChanger.Tests
 
         static string[] Lines(ListBox list) => list.Items.Cast<string>().Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal).ToArray();
 
-        static string[] NewFiles(string folder, string[] before) => Directory.GetFiles(folder).Except(before).ToArray();
+        // Log and list names hold the time to the second, so an earlier test's file may share the name: start from an empty folder.
+        static void Empty(string folder) { foreach (string file in Directory.GetFiles(folder)) File.Delete(file); }
 
         [Fact]
         public void StartMakesSetupFileAndFolders()
@@ -90,7 +91,7 @@ namespace FileNameChanger.Tests
             form.File("c.JPEG", Day2);
             form.File("note.txt", Day1);
             string log = Path.Combine(form.BaseDirectory, "Log");
-            string[] logs = Directory.GetFiles(log);
+            Empty(log);
             File.Delete(Path.Combine(form.BaseDirectory, "XML", "XML.xml"));
             form.Get<TextBox>("txb_SelectFolder").Text = form.Folder;
             form.Get<TextBox>("txb_Text_Forward").Text = "F";
@@ -105,7 +106,7 @@ namespace FileNameChanger.Tests
             Assert.Equal("b.png", File.ReadAllText(Path.Combine(form.Folder, "240105-F07B.png")));
             Assert.True(File.Exists(Path.Combine(form.BaseDirectory, "XML", "XSD_Schema.xsd")));
             Assert.Contains("240106-F07B.jpeg", File.ReadAllText(Path.Combine(form.BaseDirectory, "XML", "XML.xml")));
-            string csv = Assert.Single(NewFiles(log, logs));
+            string csv = Assert.Single(Directory.GetFiles(log));
             Assert.StartsWith("FullName,DirectoryName,Name,Extension,Length,CreationTime,LastWriteTime,Temporary_Name,New_Name", File.ReadAllText(csv).TrimStart('\uFEFF'));
             Assert.Equal(4, Lines(form.Get<ListBox>("list_Files")).Length);
         }
@@ -157,13 +158,13 @@ namespace FileNameChanger.Tests
             Directory.CreateDirectory(Path.Combine(form.Folder, "sub"));
             File.WriteAllText(Path.Combine(form.Folder, "sub", "c.mp4"), "c");
             string exp = Path.Combine(form.BaseDirectory, "EXP");
-            string[] lists = Directory.GetFiles(exp);
+            Empty(exp);
             form.Get<TextBox>("txb_SelectFolder").Text = form.Folder;
 
             form.Get<Button>("btn_File_List").PerformClick();
 
             form.WaitForMessage("リスト化されたファイル数は 3 個");
-            string[] csv = File.ReadAllLines(Assert.Single(NewFiles(exp, lists)));
+            string[] csv = File.ReadAllLines(Assert.Single(Directory.GetFiles(exp)));
             Assert.Equal("ID,Serial,Type,Name,DirectoryName,FullName,Extension,Length,CreationTime,LastWriteTime", csv[0].TrimStart('\uFEFF'));
             Assert.Equal(new[] { "a.jpg", "b.txt", "c.mp4" }, csv.Skip(1).Select(l => l.Split(',')[3]).OrderBy(n => n).ToArray());
             Assert.Contains(csv, l => l.StartsWith("20240105-0001,") && l.Contains(",JPG,a.jpg,"));
