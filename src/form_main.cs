@@ -716,7 +716,14 @@ namespace FileNameChanger
             list_Files.Items.Clear();
             list_ViewFiles.Items.Clear();
             DirectoryInfo diDirectoryInformation = new(txb_SelectFolder.Text);
-            FileInfo[] fi_Files = diDirectoryInformation.GetFiles("*.*", SearchOption.AllDirectories);
+            FileInfo[] fi_Files;
+            try { fi_Files = diDirectoryInformation.GetFiles("*.*", SearchOption.AllDirectories); }
+            catch (Exception error)
+            { // 読めないサブフォルダなどがあるときは、落ちずにエラーを知らせる。
+                string strError = $"{DateTime.Now}" + " [Error]\r\n" + error.Message + "\r\n\n" + "[Error Code] (HResult): \r\n" + error.HResult.ToString() + "\r\n\n" + "[Object] (Source): \r\n" + error.Source + "\r\n\n" + "[Method] (TargetSite): \r\n" + error.TargetSite;
+                MessageBox.Show("　エラーが発生しました。\r\n\n" + strError, "Error report from File ReName System", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             foreach (FileInfo sel_file_name in fi_Files)
             {
                 list_Files.Items.Add(sel_file_name.FullName);
@@ -977,7 +984,7 @@ namespace FileNameChanger
                 dtTbl_FileNameList.Columns.Add("Extension"); // (3)
                 dtTbl_FileNameList.Columns.Add("Length"); // (4)
                 dtTbl_FileNameList.Columns.Add("CreationTime"); // (5)
-                dtTbl_FileNameList.Columns.Add("LastWriteTime"); // (6)
+                dtTbl_FileNameList.Columns.Add("LastWriteTime", typeof(DateTime)); // (6)
                 dtTbl_FileNameList.Columns.Add("Temporary_Name"); // (7)
                 dtTbl_FileNameList.Columns.Add("New_Name"); // (8)
 
@@ -1023,6 +1030,11 @@ namespace FileNameChanger
                                     finally { }
                                 }
                                 Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(sel_file_name.FullName, dtRow[7].ToString());
+                            }
+                            catch
+                            { // 途中で書き換えられなかったときは、仮の名前にしたファイルを元の名前に戻してからエラーを知らせる。
+                                foreach (DataRow dtRow_Done in dtTbl_FileNameList.Rows) { Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(dtRow_Done[1] + "\\" + dtRow_Done[7], dtRow_Done[2].ToString()); }
+                                throw;
                             }
                             finally
                             { // ループを抜けるときは必ず Finally に来るので、DataTable に書ける。
@@ -1313,7 +1325,7 @@ namespace FileNameChanger
                 string str_Day_Prev = "";
                 int int_Count = 0;
                 int int_Day_Count = 1;
-                foreach (FileInfo sel_file_name in fi_Files)
+                foreach (FileInfo sel_file_name in fi_Files.OrderBy(fi_File => fi_File.LastWriteTime)) // 日ごとの番号が重ならないよう日時順に
                 {
                     string str_Day_This = sel_file_name.LastWriteTime.ToString("yyyyMMdd");
                     if (str_Day_Prev == str_Day_This)
@@ -1380,6 +1392,7 @@ namespace FileNameChanger
 
         private async void Picture_Viewer()
         {
+            if (btn_Viewer_Start.Enabled) { btn_Viewer_Start.Enabled = false; } else { return; } // 表示中にもう一つのループを始めない
             tabControl1.SelectedIndex = 1;
             try
             {
@@ -1402,7 +1415,7 @@ namespace FileNameChanger
             }
             finally
             {
-
+                btn_Viewer_Start.Enabled = true;
             }
         }
 

@@ -20,6 +20,7 @@ namespace FileNameChanger.Tests
         public readonly List<string> Messages = new();
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "FileNameChanger.Tests", Guid.NewGuid().ToString("N"));
         public DialogResult Answer = DialogResult.Yes;
+        public Action<string> BeforeAnswer = message => { };
         readonly System.Windows.Forms.Timer timer = new() { Interval = 50 };
 
         public FormHarness()
@@ -33,6 +34,7 @@ namespace FileNameChanger.Tests
                     if (box.GetType().Name == "MessageBoxForm")
                     {
                         Messages.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
+                        BeforeAnswer(Messages.Last());
                         Button[] buttons = (Button[])box.GetType().GetField("buttons", Private).GetValue(box);
                         buttons.FirstOrDefault(b => b != null && (b.Text == Answer.ToString() || b.Text == "OK"))?.PerformClick();
                     }

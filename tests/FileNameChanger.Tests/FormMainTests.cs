@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -86,6 +87,8 @@ namespace FileNameChanger.Tests
         public void RenameByDateNumbersEachDayInWriteOrder()
         {
             using FormHarness form = new();
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("ja-JP"); // its times read "2024/01/05 9:00:00", which as text sorts after 11:00
             form.File("a.jpg", Day1.AddHours(2));
             form.File("b.png", Day1);
             form.File("c.JPEG", Day2);
@@ -109,6 +112,7 @@ namespace FileNameChanger.Tests
             string csv = Assert.Single(Directory.GetFiles(log));
             Assert.StartsWith("FullName,DirectoryName,Name,Extension,Length,CreationTime,LastWriteTime,Temporary_Name,New_Name", File.ReadAllText(csv).TrimStart('\uFEFF'));
             Assert.Equal(4, Lines(form.Get<ListBox>("list_Files")).Length);
+            CultureInfo.CurrentCulture = culture;
         }
 
         [Fact]
@@ -126,6 +130,15 @@ namespace FileNameChanger.Tests
 
             form.WaitForMessage("処理数：3");
             Assert.Equal(new[] { "P001.png", "P002.jpg", "P003.jpeg", "clip.mp4" }, form.Names());
+
+            // A file that goes away while the question on more than 50 files is open: the renamed ones get their names back.
+            for (int i = 0; i < 48; i++) { form.File("x" + i.ToString("00") + ".jpg", Day2); }
+            string[] names = form.Names();
+            string gone = Directory.GetFiles(form.Folder).Last(f => f.EndsWith(".jpg"));
+            form.BeforeAnswer = message => { if (message.Contains("52 個のファイルがあります")) File.Delete(gone); };
+            form.Run("ファイル名変換(番号)");
+            form.WaitForMessage("エラーが発生しました");
+            Assert.Equal(names.Where(n => n != Path.GetFileName(gone)), form.Names());
         }
 
         [Fact]
