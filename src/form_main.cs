@@ -408,8 +408,7 @@ namespace FileNameChanger
             if (File.Exists(var_Setup_Fullname)) { }
             else
             {
-                string var_File_Full_Path = var_AppPath + @"\Setup.txt";
-                StreamWriter stmWrt_TxtWrite = new(var_File_Full_Path, false, Encoding.UTF8);
+                StreamWriter stmWrt_TxtWrite = new(var_Setup_Fullname, false, Encoding.UTF8);
                 try
                 {
                     stmWrt_TxtWrite.WriteLine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
@@ -808,14 +807,13 @@ namespace FileNameChanger
 
         public string GetMovieDurationText(string str_Movie_Path)
         {
-            string filepath = str_Movie_Path;
-            FileInfo fileInfo = new(filepath);
-            string decodefilepath = fileInfo.FullName;
+            FileInfo fileInfo = new(str_Movie_Path);
+            string fullPath = fileInfo.FullName;
 
             dynamic shell = new Shell();
 
-            Folder folder = shell.NameSpace(System.IO.Path.GetDirectoryName(decodefilepath));
-            FolderItem folderItem = folder.ParseName(System.IO.Path.GetFileName(decodefilepath));
+            Folder folder = shell.NameSpace(System.IO.Path.GetDirectoryName(fullPath));
+            FolderItem folderItem = folder.ParseName(System.IO.Path.GetFileName(fullPath));
 
             string duration = folder.GetDetailsOf(folderItem, 27);
             return duration;
@@ -1053,7 +1051,6 @@ namespace FileNameChanger
                     string str_Day_Prev = "";
                     string str_Number;
                     string str_Day_This;
-                    string str_File_Name;
                     switch (int_RenameMode)
                     {
                         case 0:
@@ -1442,8 +1439,6 @@ namespace FileNameChanger
             }
             catch (Exception error)
             {
-                string strError = $"{DateTime.Now}" + " [Error]\r\n" + error.Message + "\r\n\n" + "[Error Code] (HResult): \r\n" + error.HResult.ToString() + "\r\n\n" + "[Object] (Source): \r\n" + error.Source + "\r\n\n" + "[Method] (TargetSite): \r\n" + error.TargetSite;
-
                 Console.WriteLine(error.Message);
             }
             finally
@@ -1467,8 +1462,6 @@ namespace FileNameChanger
             }
             catch (Exception error)
             {
-                string strError = $"{DateTime.Now}" + " [Error]\r\n" + error.Message + "\r\n\n" + "[Error Code] (HResult): \r\n" + error.HResult.ToString() + "\r\n\n" + "[Object] (Source): \r\n" + error.Source + "\r\n\n" + "[Method] (TargetSite): \r\n" + error.TargetSite;
-
                 Console.WriteLine(error.Message);
             }
             finally
