@@ -1045,7 +1045,7 @@ namespace FileNameChanger
                 int int_Target_Files = dtTbl_FileNameList.Rows.Count;
                 if (int_Target_Files > 0)
                 {
-                    string str_Sort = "[" + dtTbl_FileNameList.Columns[6].ColumnName.ToString() + "] ASC"; // [LastWriteTime] ASC
+                    string str_Sort = "[" + dtTbl_FileNameList.Columns[6].ColumnName + "] ASC"; // [LastWriteTime] ASC
                     dtTbl_FileNameList = dtTbl_FileNameList.Select("", str_Sort).CopyToDataTable();
                     int int_Day_Count = decimal.ToInt32(numUpDn_Start_Number.Value);
                     string str_Day_Prev = "";
@@ -1194,7 +1194,7 @@ namespace FileNameChanger
                             dtRow[4] = sel_file_name.Length;
                             dtRow[5] = sel_file_name.CreationTime;
                             dtRow[6] = sel_file_name.LastWriteTime;
-                            dtRow[8] = sel_file_name.Name.ToString().Replace(str_Before, str_After);
+                            dtRow[8] = sel_file_name.Name.Replace(str_Before, str_After);
                         }
                         finally
                         { // ループを抜けるときは必ず Finally に来るので、DataTable に書ける。
