@@ -1393,7 +1393,7 @@ namespace FileNameChanger
             tabControl1.SelectedIndex = 1;
             try
             {
-                for (int_Viewer_Value = int_Viewer_Value; int_Viewer_Value < list_ViewFiles.Items.Count; int_Viewer_Value++)
+                for (; int_Viewer_Value < list_ViewFiles.Items.Count; int_Viewer_Value++)
                 {
                     numUpDn_View_Index.Value = int_Viewer_Value;
                     if (int_Stop == 1) { int_Viewer_Value--; numUpDn_View_Index.Value = int_Viewer_Value; break; }
