@@ -158,7 +158,7 @@ namespace FileNameChanger
                         Picture_Viewer();
                         break;
                     case "ファイルリスト作成":
-                        File_List_Create();
+                        await File_List_Create();
                         break;
                     case "標準設定呼出":
                         int_Usual_Directory = 1;
