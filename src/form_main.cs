@@ -810,7 +810,7 @@ namespace FileNameChanger
             FileInfo fileInfo = new(str_Movie_Path);
             string fullPath = fileInfo.FullName;
 
-            dynamic shell = new Shell();
+            Shell shell = new();
 
             Folder folder = shell.NameSpace(System.IO.Path.GetDirectoryName(fullPath));
             FolderItem folderItem = folder.ParseName(System.IO.Path.GetFileName(fullPath));
