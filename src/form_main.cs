@@ -634,8 +634,6 @@ namespace FileNameChanger
 
         private async Task Select_Directory()
         {
-            String AppPath = AppDomain.CurrentDomain.BaseDirectory; // アプリケーション実行ファイルのあるディレクトリ名を取得
-
             switch (int_DirMode)
             {
                 case 0: // 標準ディレクトリ
