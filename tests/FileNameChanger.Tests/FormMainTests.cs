@@ -89,30 +89,36 @@ namespace FileNameChanger.Tests
             using FormHarness form = new();
             CultureInfo culture = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = new CultureInfo("ja-JP"); // its times read "2024/01/05 9:00:00", which as text sorts after 11:00
-            form.File("a.jpg", Day1.AddHours(2));
-            form.File("b.png", Day1);
-            form.File("c.JPEG", Day2);
-            form.File("note.txt", Day1);
-            string log = Path.Combine(form.BaseDirectory, "Log");
-            Empty(log);
-            File.Delete(Path.Combine(form.BaseDirectory, "XML", "XML.xml"));
-            form.Get<TextBox>("txb_SelectFolder").Text = form.Folder;
-            form.Get<TextBox>("txb_Text_Forward").Text = "F";
-            form.Get<TextBox>("txb_Text_Back").Text = "B";
-            form.Get<NumericUpDown>("numUpDn_Start_Number").Value = 7;
-            form.Get<NumericUpDown>("numUpDn_Digit").Value = 2;
+            try
+            {
+                form.File("a.jpg", Day1.AddHours(2));
+                form.File("b.png", Day1);
+                form.File("c.JPEG", Day2);
+                form.File("note.txt", Day1);
+                string log = Path.Combine(form.BaseDirectory, "Log");
+                Empty(log);
+                File.Delete(Path.Combine(form.BaseDirectory, "XML", "XML.xml"));
+                form.Get<TextBox>("txb_SelectFolder").Text = form.Folder;
+                form.Get<TextBox>("txb_Text_Forward").Text = "F";
+                form.Get<TextBox>("txb_Text_Back").Text = "B";
+                form.Get<NumericUpDown>("numUpDn_Start_Number").Value = 7;
+                form.Get<NumericUpDown>("numUpDn_Digit").Value = 2;
 
-            form.Get<Button>("btn_Change").PerformClick();
+                form.Get<Button>("btn_Change").PerformClick();
 
-            form.WaitForMessage("処理数：3");
-            Assert.Equal(new[] { "240105-F07B.png", "240105-F08B.jpg", "240106-F07B.jpeg", "note.txt" }, form.Names());
-            Assert.Equal("b.png", File.ReadAllText(Path.Combine(form.Folder, "240105-F07B.png")));
-            Assert.True(File.Exists(Path.Combine(form.BaseDirectory, "XML", "XSD_Schema.xsd")));
-            Assert.Contains("240106-F07B.jpeg", File.ReadAllText(Path.Combine(form.BaseDirectory, "XML", "XML.xml")));
-            string csv = Assert.Single(Directory.GetFiles(log));
-            Assert.StartsWith("FullName,DirectoryName,Name,Extension,Length,CreationTime,LastWriteTime,Temporary_Name,New_Name", File.ReadAllText(csv).TrimStart('\uFEFF'));
-            Assert.Equal(4, Lines(form.Get<ListBox>("list_Files")).Length);
-            CultureInfo.CurrentCulture = culture;
+                form.WaitForMessage("処理数：3");
+                Assert.Equal(new[] { "240105-F07B.png", "240105-F08B.jpg", "240106-F07B.jpeg", "note.txt" }, form.Names());
+                Assert.Equal("b.png", File.ReadAllText(Path.Combine(form.Folder, "240105-F07B.png")));
+                Assert.True(File.Exists(Path.Combine(form.BaseDirectory, "XML", "XSD_Schema.xsd")));
+                Assert.Contains("240106-F07B.jpeg", File.ReadAllText(Path.Combine(form.BaseDirectory, "XML", "XML.xml")));
+                string csv = Assert.Single(Directory.GetFiles(log));
+                Assert.StartsWith("FullName,DirectoryName,Name,Extension,Length,CreationTime,LastWriteTime,Temporary_Name,New_Name", File.ReadAllText(csv).TrimStart('\uFEFF'));
+                Assert.Equal(4, Lines(form.Get<ListBox>("list_Files")).Length);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
